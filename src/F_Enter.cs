@@ -423,6 +423,7 @@ namespace SELRELIN
             // 
             // cl_PlayerID_AP
             // 
+            this.cl_PlayerID_AP.DataPropertyName = "PlayerID";
             this.cl_PlayerID_AP.HeaderText = "ID";
             this.cl_PlayerID_AP.Name = "cl_PlayerID_AP";
             this.cl_PlayerID_AP.ReadOnly = true;
@@ -430,12 +431,14 @@ namespace SELRELIN
             // 
             // cl_SEnter_AP
             // 
+            this.cl_SEnter_AP.DataPropertyName = "SEnter";
             this.cl_SEnter_AP.HeaderText = "上场";
             this.cl_SEnter_AP.Name = "cl_SEnter_AP";
             this.cl_SEnter_AP.Width = 60;
             // 
             // cl_PNo_AP
             // 
+            this.cl_PNo_AP.DataPropertyName = "PNo";
             this.cl_PNo_AP.HeaderText = "号码";
             this.cl_PNo_AP.Name = "cl_PNo_AP";
             this.cl_PNo_AP.ReadOnly = true;
@@ -443,6 +446,7 @@ namespace SELRELIN
             // 
             // cl_PName_AP
             // 
+            this.cl_PName_AP.DataPropertyName = "PName";
             this.cl_PName_AP.HeaderText = "姓名";
             this.cl_PName_AP.Name = "cl_PName_AP";
             this.cl_PName_AP.ReadOnly = true;
@@ -485,6 +489,7 @@ namespace SELRELIN
             // 
             // cl_PlayerID_AO
             // 
+            this.cl_PlayerID_AO.DataPropertyName = "PlayerID";
             this.cl_PlayerID_AO.HeaderText = "ID";
             this.cl_PlayerID_AO.Name = "cl_PlayerID_AO";
             this.cl_PlayerID_AO.ReadOnly = true;
@@ -492,12 +497,14 @@ namespace SELRELIN
             // 
             // cl_SEnter_AO
             // 
+            this.cl_SEnter_AO.DataPropertyName = "SEnter";
             this.cl_SEnter_AO.HeaderText = "上场";
             this.cl_SEnter_AO.Name = "cl_SEnter_AO";
             this.cl_SEnter_AO.Width = 60;
             // 
             // cl_PPosition_AO
             // 
+            this.cl_PPosition_AO.DataPropertyName = "PPosition";
             this.cl_PPosition_AO.HeaderText = "编码";
             this.cl_PPosition_AO.Name = "cl_PPosition_AO";
             this.cl_PPosition_AO.ReadOnly = true;
@@ -507,6 +514,7 @@ namespace SELRELIN
             // 
             // cl_PName_AO
             // 
+            this.cl_PName_AO.DataPropertyName = "PName";
             this.cl_PName_AO.HeaderText = "姓名";
             this.cl_PName_AO.Name = "cl_PName_AO";
             this.cl_PName_AO.ReadOnly = true;
@@ -531,6 +539,7 @@ namespace SELRELIN
             // 
             // cl_PlayerID_BO
             // 
+            this.cl_PlayerID_BO.DataPropertyName = "PlayerID";
             this.cl_PlayerID_BO.HeaderText = "ID";
             this.cl_PlayerID_BO.Name = "cl_PlayerID_BO";
             this.cl_PlayerID_BO.ReadOnly = true;
@@ -538,6 +547,7 @@ namespace SELRELIN
             // 
             // cl_SEnter_BO
             // 
+            this.cl_SEnter_BO.DataPropertyName = "SEnter";
             this.cl_SEnter_BO.HeaderText = "上场";
             this.cl_SEnter_BO.Name = "cl_SEnter_BO";
             this.cl_SEnter_BO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -546,12 +556,14 @@ namespace SELRELIN
             // 
             // cl_PPosition_BO
             // 
+            this.cl_PPosition_BO.DataPropertyName = "PPosition";
             this.cl_PPosition_BO.HeaderText = "编码";
             this.cl_PPosition_BO.Name = "cl_PPosition_BO";
             this.cl_PPosition_BO.Width = 60;
             // 
             // cl_PName_BO
             // 
+            this.cl_PName_BO.DataPropertyName = "PName";
             this.cl_PName_BO.HeaderText = "姓名";
             this.cl_PName_BO.Name = "cl_PName_BO";
             this.cl_PName_BO.Width = 120;
@@ -593,6 +605,7 @@ namespace SELRELIN
             // 
             // cl_PlayerID_BP
             // 
+            this.cl_PlayerID_BP.DataPropertyName = "PlayerID";
             this.cl_PlayerID_BP.HeaderText = "ID";
             this.cl_PlayerID_BP.Name = "cl_PlayerID_BP";
             this.cl_PlayerID_BP.ReadOnly = true;
@@ -600,12 +613,14 @@ namespace SELRELIN
             // 
             // cl_SEnter_BP
             // 
+            this.cl_SEnter_BP.DataPropertyName = "SEnter";
             this.cl_SEnter_BP.HeaderText = "上场";
             this.cl_SEnter_BP.Name = "cl_SEnter_BP";
             this.cl_SEnter_BP.Width = 60;
             // 
             // cl_PNo_BP
             // 
+            this.cl_PNo_BP.DataPropertyName = "PNo";
             this.cl_PNo_BP.HeaderText = "号码";
             this.cl_PNo_BP.Name = "cl_PNo_BP";
             this.cl_PNo_BP.ReadOnly = true;
@@ -613,6 +628,7 @@ namespace SELRELIN
             // 
             // cl_PName_BP
             // 
+            this.cl_PName_BP.DataPropertyName = "PName";
             this.cl_PName_BP.HeaderText = "姓名";
             this.cl_PName_BP.Name = "cl_PName_BP";
             this.cl_PName_BP.ReadOnly = true;

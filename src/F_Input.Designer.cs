@@ -501,6 +501,7 @@ namespace SELRELIN
             // 
             // cl_PlayerID_BP
             // 
+            this.cl_PlayerID_BP.DataPropertyName = "PlayerID";
             this.cl_PlayerID_BP.HeaderText = "ID";
             this.cl_PlayerID_BP.Name = "cl_PlayerID_BP";
             this.cl_PlayerID_BP.ReadOnly = true;
@@ -508,6 +509,7 @@ namespace SELRELIN
             // 
             // cl_PNo_BP
             // 
+            this.cl_PNo_BP.DataPropertyName = "PNo";
             this.cl_PNo_BP.HeaderText = "号码";
             this.cl_PNo_BP.Name = "cl_PNo_BP";
             this.cl_PNo_BP.ReadOnly = true;
@@ -515,6 +517,7 @@ namespace SELRELIN
             // 
             // cl_PName_BP
             // 
+            this.cl_PName_BP.DataPropertyName = "PName";
             this.cl_PName_BP.HeaderText = "姓名";
             this.cl_PName_BP.Name = "cl_PName_BP";
             this.cl_PName_BP.ReadOnly = true;
@@ -522,30 +525,35 @@ namespace SELRELIN
             // 
             // cl_Sg_BP
             // 
+            this.cl_Sg_BP.DataPropertyName = "Sg";
             this.cl_Sg_BP.HeaderText = "得分";
             this.cl_Sg_BP.Name = "cl_Sg_BP";
             this.cl_Sg_BP.Width = 60;
             // 
             // cl_Syc_BP
             // 
+            this.cl_Syc_BP.DataPropertyName = "Syc";
             this.cl_Syc_BP.HeaderText = "黄牌";
             this.cl_Syc_BP.Name = "cl_Syc_BP";
             this.cl_Syc_BP.Width = 40;
             // 
             // cl_S2_BP
             // 
+            this.cl_S2_BP.DataPropertyName = "S2";
             this.cl_S2_BP.HeaderText = "2\'";
             this.cl_S2_BP.Name = "cl_S2_BP";
             this.cl_S2_BP.Width = 40;
             // 
             // cl_Src_BP
             // 
+            this.cl_Src_BP.DataPropertyName = "Src";
             this.cl_Src_BP.HeaderText = "红牌";
             this.cl_Src_BP.Name = "cl_Src_BP";
             this.cl_Src_BP.Width = 40;
             // 
             // cl_Sbc_BP
             // 
+            this.cl_Sbc_BP.DataPropertyName = "Sbc";
             this.cl_Sbc_BP.HeaderText = "蓝牌";
             this.cl_Sbc_BP.Name = "cl_Sbc_BP";
             this.cl_Sbc_BP.Width = 40;
@@ -574,6 +582,7 @@ namespace SELRELIN
             // 
             // cl_PlayerID_AP
             // 
+            this.cl_PlayerID_AP.DataPropertyName = "PlayerID";
             this.cl_PlayerID_AP.HeaderText = "ID";
             this.cl_PlayerID_AP.Name = "cl_PlayerID_AP";
             this.cl_PlayerID_AP.ReadOnly = true;
@@ -581,6 +590,7 @@ namespace SELRELIN
             // 
             // cl_PNo_AP
             // 
+            this.cl_PNo_AP.DataPropertyName = "PNo";
             this.cl_PNo_AP.HeaderText = "号码";
             this.cl_PNo_AP.Name = "cl_PNo_AP";
             this.cl_PNo_AP.ReadOnly = true;
@@ -588,6 +598,7 @@ namespace SELRELIN
             // 
             // cl_PName_AP
             // 
+            this.cl_PName_AP.DataPropertyName = "PName";
             this.cl_PName_AP.HeaderText = "姓名";
             this.cl_PName_AP.Name = "cl_PName_AP";
             this.cl_PName_AP.ReadOnly = true;
@@ -595,30 +606,35 @@ namespace SELRELIN
             // 
             // cl_Sg_AP
             // 
+            this.cl_Sg_AP.DataPropertyName = "Sg";
             this.cl_Sg_AP.HeaderText = "得分";
             this.cl_Sg_AP.Name = "cl_Sg_AP";
             this.cl_Sg_AP.Width = 60;
             // 
             // cl_Syc_AP
             // 
+            this.cl_Syc_AP.DataPropertyName = "Syc";
             this.cl_Syc_AP.HeaderText = "黄牌";
             this.cl_Syc_AP.Name = "cl_Syc_AP";
             this.cl_Syc_AP.Width = 40;
             // 
             // cl_S2_AP
             // 
+            this.cl_S2_AP.DataPropertyName = "S2";
             this.cl_S2_AP.HeaderText = "2\'";
             this.cl_S2_AP.Name = "cl_S2_AP";
             this.cl_S2_AP.Width = 40;
             // 
             // cl_Src_AP
             // 
+            this.cl_Src_AP.DataPropertyName = "Src";
             this.cl_Src_AP.HeaderText = "红牌";
             this.cl_Src_AP.Name = "cl_Src_AP";
             this.cl_Src_AP.Width = 40;
             // 
             // cl_Sbc_AP
             // 
+            this.cl_Sbc_AP.DataPropertyName = "Sbc";
             this.cl_Sbc_AP.HeaderText = "蓝牌";
             this.cl_Sbc_AP.Name = "cl_Sbc_AP";
             this.cl_Sbc_AP.Width = 40;
@@ -784,6 +800,7 @@ namespace SELRELIN
             // 
             // cl_PlayerID_AO
             // 
+            this.cl_PlayerID_AO.DataPropertyName = "PlayerID";
             this.cl_PlayerID_AO.HeaderText = "ID";
             this.cl_PlayerID_AO.Name = "cl_PlayerID_AO";
             this.cl_PlayerID_AO.ReadOnly = true;
@@ -791,6 +808,7 @@ namespace SELRELIN
             // 
             // cl_PPosition_AO
             // 
+            this.cl_PPosition_AO.DataPropertyName = "PPosition";
             this.cl_PPosition_AO.HeaderText = "编码";
             this.cl_PPosition_AO.Name = "cl_PPosition_AO";
             this.cl_PPosition_AO.ReadOnly = true;
@@ -800,6 +818,7 @@ namespace SELRELIN
             // 
             // cl_PName_AO
             // 
+            this.cl_PName_AO.DataPropertyName = "PName";
             this.cl_PName_AO.HeaderText = "姓名";
             this.cl_PName_AO.Name = "cl_PName_AO";
             this.cl_PName_AO.ReadOnly = true;
@@ -807,24 +826,28 @@ namespace SELRELIN
             // 
             // cl_Syc_AO
             // 
+            this.cl_Syc_AO.DataPropertyName = "Syc";
             this.cl_Syc_AO.HeaderText = "黄牌";
             this.cl_Syc_AO.Name = "cl_Syc_AO";
             this.cl_Syc_AO.Width = 40;
             // 
             // cl_S2_AO
             // 
+            this.cl_S2_AO.DataPropertyName = "S2";
             this.cl_S2_AO.HeaderText = "2\'";
             this.cl_S2_AO.Name = "cl_S2_AO";
             this.cl_S2_AO.Width = 40;
             // 
             // cl_Src_AO
             // 
+            this.cl_Src_AO.DataPropertyName = "Src";
             this.cl_Src_AO.HeaderText = "红牌";
             this.cl_Src_AO.Name = "cl_Src_AO";
             this.cl_Src_AO.Width = 40;
             // 
             // cl_Sbc_AO
             // 
+            this.cl_Sbc_AO.DataPropertyName = "Sbc";
             this.cl_Sbc_AO.HeaderText = "蓝牌";
             this.cl_Sbc_AO.Name = "cl_Sbc_AO";
             this.cl_Sbc_AO.Width = 40;
@@ -861,6 +884,7 @@ namespace SELRELIN
             // 
             // cl_PlayerID_BO
             // 
+            this.cl_PlayerID_BO.DataPropertyName = "PlayerID";
             this.cl_PlayerID_BO.HeaderText = "ID";
             this.cl_PlayerID_BO.Name = "cl_PlayerID_BO";
             this.cl_PlayerID_BO.ReadOnly = true;
@@ -868,36 +892,42 @@ namespace SELRELIN
             // 
             // cl_PPosition_BO
             // 
+            this.cl_PPosition_BO.DataPropertyName = "PPosition";
             this.cl_PPosition_BO.HeaderText = "编码";
             this.cl_PPosition_BO.Name = "cl_PPosition_BO";
             this.cl_PPosition_BO.Width = 60;
             // 
             // cl_PName_BO
             // 
+            this.cl_PName_BO.DataPropertyName = "PName";
             this.cl_PName_BO.HeaderText = "姓名";
             this.cl_PName_BO.Name = "cl_PName_BO";
             this.cl_PName_BO.Width = 120;
             // 
             // cl_Syc_BO
             // 
+            this.cl_Syc_BO.DataPropertyName = "Syc";
             this.cl_Syc_BO.HeaderText = "黄牌";
             this.cl_Syc_BO.Name = "cl_Syc_BO";
             this.cl_Syc_BO.Width = 40;
             // 
             // cl_S2_BO
             // 
+            this.cl_S2_BO.DataPropertyName = "S2";
             this.cl_S2_BO.HeaderText = "2\'";
             this.cl_S2_BO.Name = "cl_S2_BO";
             this.cl_S2_BO.Width = 40;
             // 
             // cl_Src_BO
             // 
+            this.cl_Src_BO.DataPropertyName = "Src";
             this.cl_Src_BO.HeaderText = "红牌";
             this.cl_Src_BO.Name = "cl_Src_BO";
             this.cl_Src_BO.Width = 40;
             // 
             // cl_Sbc_BO
             // 
+            this.cl_Sbc_BO.DataPropertyName = "Sbc";
             this.cl_Sbc_BO.HeaderText = "蓝牌";
             this.cl_Sbc_BO.Name = "cl_Sbc_BO";
             this.cl_Sbc_BO.Width = 40;

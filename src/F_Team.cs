@@ -592,7 +592,7 @@ namespace SELRELIN
                     int intTeamID = 1;
                     // A new TeamID is one more than the current maximum within this tournament.
                     // Team IDs are therefore numbered separately in each game.
-                    string strSql = "select MAX(TeamID) from T_TeamInfo where GameNo='" + MyMeans.strGGameNo + " '";
+                    string strSql = "select MAX(TeamID) from T_TeamInfo where GameNo='" + MyMeans.strGGameNo + "'";
                     intTeamID = mm.exeSqlComCount(strSql, null) + 1;
                     strSql = "INSERT INTO T_TeamInfo (GameNo, TeamID, TFullName, TSimpName)" +
     "        VALUES (@GameNo, @TeamID, @TFullName, @TSimpName)";

@@ -32,7 +32,7 @@ namespace SELRELIN
         /// Expected lowercase hex MD5 of Report\F52.frx. print_C65 refuses to print when the file's
         /// hash differs, so any edit to the template needs this value updated.
         /// </summary>
-        public string strReport_C65 = "ea5eb282502a0577e7fc2bdedbba7dfd";
+        public string strReport_C65 = "643717d39e6cc63a35a08d5541e75a0e";
         //报表参数-当前赛事
         public static string strGGameNo = "";
         public static string strGGameName = "";
@@ -215,7 +215,7 @@ namespace SELRELIN
         /// <summary>
         /// Fill leaves an already open connection open, hence the explicit closeConn.
         /// </summary>
-        public DataSet getDataSet(string SQLstr, OleDbParameter[] parameters)//查询
+        public DataSet getDataSet(string SQLstr, OleDbParameter[] parameters = null)//查询
         {
             getConn();
             DataSet dataSet = new DataSet();
@@ -257,7 +257,7 @@ namespace SELRELIN
         /// Returns a reader on the still open shared connection. The caller must close the reader
         /// and then call closeConn, as getDefTouInfo does.
         /// </summary>
-        public OleDbDataReader getReader(string SQLstr, OleDbParameter[] parameters)
+        public OleDbDataReader getReader(string SQLstr, OleDbParameter[] parameters = null)
         {
             getConn();
             OleDbCommand command = conn.CreateCommand();
