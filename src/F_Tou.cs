@@ -248,11 +248,11 @@ namespace SELRELIN
                 if (MessageBox.Show("是否删除所选择的大赛？", "提示", MessageBoxButtons.OKCancel,
                     MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    OleDbParameter[] paramTouDel = new OleDbParameter[] { new OleDbParameter("@GameNo", strSelGameNo) };
-                    if (mm.exeSqlComCount("SELECT COUNT(*) FROM T_TeamInfo WHERE GameNo=@GameNo", paramTouDel) == 0)
+                    string strSql = "SELECT COUNT(*) FROM T_TeamInfo WHERE GameNo=@GameNo";
+                    if (mm.exeSqlComCount(strSql, new OleDbParameter[] { new OleDbParameter("@GameNo", strSelGameNo) }) == 0)
                     {
-                        mm.exeSqlCom("Delete * from T_RefOff where GameNo=@GameNo", new OleDbParameter[] { new OleDbParameter("@GameNo", strSelGameNo) });
-                        mm.exeSqlCom("Delete * from T_Tournament where GameNo=@GameNo", new OleDbParameter[] { new OleDbParameter("@GameNo", strSelGameNo) });
+                        strSql = "Delete * from T_Tournament where GameNo=@GameNo";
+                        mm.exeSqlCom(strSql, new OleDbParameter[] { new OleDbParameter("@GameNo", strSelGameNo) });
                         mm.getDefTouInfo();
                         strSelGameNo = "";
                         refreshTouDGV();

@@ -169,6 +169,13 @@ namespace SELRELIN.Tests
             return main;
         }
 
+        /// <summary>On the 大赛 tab, presses button; steps drives the form it opens.</summary>
+        protected void WithTouForm<T>(Form1 main, string button, Action<T> steps) where T : Form
+        {
+            Get<TabControl>(main, "tc_Top").SelectedIndex = 1;
+            Run(() => Click(main, button), dialog => { steps((T)dialog); dialog.Close(); });
+        }
+
         protected string PreviewTitle, PreviewText;
 
         /// <summary>Keeps the title and text of the report preview and closes it.</summary>

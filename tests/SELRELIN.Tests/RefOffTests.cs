@@ -7,12 +7,6 @@ namespace SELRELIN.Tests
 {
     public class RefOffTests : AppTest
     {
-        void WithRefOff(Form1 main, System.Action<F_RefOff> steps)
-        {
-            Get<TabControl>(main, "tc_Top").SelectedIndex = 1;
-            Run(() => Click(main, "bt_SetRef"), dialog => { steps((F_RefOff)dialog); dialog.Close(); });
-        }
-
         static List<string> Names(Form1 main, string box) =>
             ((List<MyMeans.Team>)Get<ComboBox>(main, box).DataSource).Select(t => t.Name).ToList();
 
@@ -21,7 +15,7 @@ namespace SELRELIN.Tests
         {
             Exec("insert into T_Tournament values ('G1', 'First', '', '男', 1, '')");
             Form1 main = OpenMain();
-            WithRefOff(main, form =>
+            WithTouForm<F_RefOff>(main, "bt_SetRef", form =>
             {
                 foreach (var (name, kind) in new[] { ("Ref A", 0), ("Tech B", 1) })
                 {
@@ -45,7 +39,7 @@ namespace SELRELIN.Tests
             SeedTeams();
             SeedMatch();
             Form1 main = OpenMain();
-            WithRefOff(main, form =>
+            WithTouForm<F_RefOff>(main, "bt_SetRef", form =>
             {
                 SelectRow(Get<DataGridView>(form, "dgv_RefOff"), 0);
                 Click(form, "bt_RefOffDel");

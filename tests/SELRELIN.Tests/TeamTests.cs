@@ -7,12 +7,7 @@ namespace SELRELIN.Tests
 {
     public class TeamTests : AppTest
     {
-        void WithTeam(System.Action<F_Team> steps)
-        {
-            Form1 main = OpenMain();
-            Get<TabControl>(main, "tc_Top").SelectedIndex = 1;
-            Run(() => Click(main, "bt_SetTeam"), dialog => { steps((F_Team)dialog); dialog.Close(); });
-        }
+        void WithTeam(System.Action<F_Team> steps) => WithTouForm(OpenMain(), "bt_SetTeam", steps);
 
         static void SelectTeam(F_Team form, string teamID)
         {

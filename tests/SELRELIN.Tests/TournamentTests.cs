@@ -5,13 +5,6 @@ namespace SELRELIN.Tests
 {
     public class TournamentTests : AppTest
     {
-        /// <summary>Opens 大赛设置 from the main window and hands the form to steps.</summary>
-        void WithTou(Form1 main, System.Action<F_Tou> steps)
-        {
-            Get<TabControl>(main, "tc_Top").SelectedIndex = 1;
-            Run(() => Click(main, "bt_SetTou"), dialog => { steps((F_Tou)dialog); dialog.Close(); });
-        }
-
         static void Add(F_Tou tou, string gameNo, string name)
         {
             Click(tou, "bt_TouAdd");
@@ -25,7 +18,7 @@ namespace SELRELIN.Tests
         {
             Exec("insert into T_Tournament values ('G1', 'First', '', '男', 1, '')");
             Form1 main = OpenMain();
-            WithTou(main, tou =>
+            WithTouForm<F_Tou>(main, "bt_SetTou", tou =>
             {
                 Add(tou, "G2", "Second");
                 SelectRow(Get<DataGridView>(tou, "dgv_Tou"), 1);
@@ -42,7 +35,7 @@ namespace SELRELIN.Tests
         {
             Exec("insert into T_Tournament values ('G1', 'First', '', '男', 1, ''); insert into T_TeamInfo values ('G1', 1, 'A', 'A')");
             Form1 main = OpenMain();
-            WithTou(main, tou =>
+            WithTouForm<F_Tou>(main, "bt_SetTou", tou =>
             {
                 Add(tou, "G-2", "Bad");
                 Get<TextBox>(tou, "tb_GameNo").Text = "G1";
