@@ -342,11 +342,11 @@ namespace SELRELIN
                                 comm.Parameters.Clear();
                                 // An empty cell is saved as 0. The score is converted to Single so
                                 // that half points such as 2.5 survive.
-                                comm.Parameters.AddWithValue("@Sg", Convert.ToSingle(row.Cells["cl_Sg_AP"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Syc", Convert.ToInt32(row.Cells["cl_Syc_AP"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@S2", Convert.ToInt32(row.Cells["cl_S2_AP"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Src", Convert.ToInt32(row.Cells["cl_Src_AP"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Sbc", Convert.ToInt32(row.Cells["cl_Sbc_AP"].Value ?? 0));
+                                comm.Parameters.AddWithValue("@Sg", Convert.ToSingle(zeroIfEmpty(row.Cells["cl_Sg_AP"].Value)));
+                                comm.Parameters.AddWithValue("@Syc", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Syc_AP"].Value)));
+                                comm.Parameters.AddWithValue("@S2", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_S2_AP"].Value)));
+                                comm.Parameters.AddWithValue("@Src", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Src_AP"].Value)));
+                                comm.Parameters.AddWithValue("@Sbc", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Sbc_AP"].Value)));
                                 comm.Parameters.AddWithValue("@GameNo", MyMeans.strGGameNo);
                                 // TeamID comes from the team fixed for this grid, not from the
                                 // row, so A-grid rows always update team A.
@@ -362,11 +362,11 @@ namespace SELRELIN
                             if(!row.IsNewRow)
                             {
                                 comm.Parameters.Clear();
-                                comm.Parameters.AddWithValue("@Sg", Convert.ToSingle(row.Cells["cl_Sg_BP"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Syc", Convert.ToInt32(row.Cells["cl_Syc_BP"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@S2", Convert.ToInt32(row.Cells["cl_S2_BP"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Src", Convert.ToInt32(row.Cells["cl_Src_BP"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Sbc", Convert.ToInt32(row.Cells["cl_Sbc_BP"].Value ?? 0));
+                                comm.Parameters.AddWithValue("@Sg", Convert.ToSingle(zeroIfEmpty(row.Cells["cl_Sg_BP"].Value)));
+                                comm.Parameters.AddWithValue("@Syc", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Syc_BP"].Value)));
+                                comm.Parameters.AddWithValue("@S2", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_S2_BP"].Value)));
+                                comm.Parameters.AddWithValue("@Src", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Src_BP"].Value)));
+                                comm.Parameters.AddWithValue("@Sbc", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Sbc_BP"].Value)));
                                 comm.Parameters.AddWithValue("@GameNo", MyMeans.strGGameNo);
                                 comm.Parameters.AddWithValue("@TeamID", MyMeans.iGTeamBID);
                                 comm.Parameters.AddWithValue("@PlayerID", Convert.ToInt32(row.Cells["cl_PlayerID_BP"].Value));
@@ -383,10 +383,10 @@ namespace SELRELIN
                                 // Official grids have no score column, so 0 is passed for Sg to
                                 // keep the parameter order of the shared statement.
                                 comm.Parameters.AddWithValue("@Sg", 0);
-                                comm.Parameters.AddWithValue("@Syc", Convert.ToInt32(row.Cells["cl_Syc_AO"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@S2", Convert.ToInt32(row.Cells["cl_S2_AO"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Src", Convert.ToInt32(row.Cells["cl_Src_AO"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Sbc", Convert.ToInt32(row.Cells["cl_Sbc_AO"].Value ?? 0));
+                                comm.Parameters.AddWithValue("@Syc", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Syc_AO"].Value)));
+                                comm.Parameters.AddWithValue("@S2", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_S2_AO"].Value)));
+                                comm.Parameters.AddWithValue("@Src", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Src_AO"].Value)));
+                                comm.Parameters.AddWithValue("@Sbc", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Sbc_AO"].Value)));
                                 comm.Parameters.AddWithValue("@GameNo", MyMeans.strGGameNo);
                                 comm.Parameters.AddWithValue("@TeamID", MyMeans.iGTeamAID);
                                 comm.Parameters.AddWithValue("@PlayerID", Convert.ToInt32(row.Cells["cl_PlayerID_AO"].Value));
@@ -401,10 +401,10 @@ namespace SELRELIN
                             {
                                 comm.Parameters.Clear();
                                 comm.Parameters.AddWithValue("@Sg", 0);
-                                comm.Parameters.AddWithValue("@Syc", Convert.ToInt32(row.Cells["cl_Syc_BO"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@S2", Convert.ToInt32(row.Cells["cl_S2_BO"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Src", Convert.ToInt32(row.Cells["cl_Src_BO"].Value ?? 0));
-                                comm.Parameters.AddWithValue("@Sbc", Convert.ToInt32(row.Cells["cl_Sbc_BO"].Value ?? 0));
+                                comm.Parameters.AddWithValue("@Syc", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Syc_BO"].Value)));
+                                comm.Parameters.AddWithValue("@S2", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_S2_BO"].Value)));
+                                comm.Parameters.AddWithValue("@Src", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Src_BO"].Value)));
+                                comm.Parameters.AddWithValue("@Sbc", Convert.ToInt32(zeroIfEmpty(row.Cells["cl_Sbc_BO"].Value)));
                                 comm.Parameters.AddWithValue("@GameNo", MyMeans.strGGameNo);
                                 comm.Parameters.AddWithValue("@TeamID", MyMeans.iGTeamBID);
                                 comm.Parameters.AddWithValue("@PlayerID", Convert.ToInt32(row.Cells["cl_PlayerID_BO"].Value));
@@ -433,6 +433,13 @@ namespace SELRELIN
 
         }
 
+
+        // A statistics cell that is empty in the database or cleared by the user holds DBNull, not
+        // null; either counts as 0.
+        private static object zeroIfEmpty(object value)
+        {
+            return value == null || value is DBNull ? 0 : value;
+        }
 
         //修改A队球员加分
         private void chg_Dgv_TeamAPlayer(string strClName,float fNum)

@@ -517,8 +517,10 @@ namespace SELRELIN
                 // This must come after that ID is assigned.
                 refreshPlayerDGV();
                 strPlayerAct = "show";
+                chgPlayerEnt();
                 refreshOffDGV();
                 strOffAct = "show";
+                chgOffEnt();
             }
         }
 

@@ -57,8 +57,11 @@ namespace SELRELIN
                 }
 
                 // Match numbers, times and venues go into HashSets, so repeated values across
-                // matches show up once in the drop-downs. The sets are never cleared here, so
-                // values from earlier visits to this tab stay in them.
+                // matches show up once in the drop-downs. The sets are cleared first, so only the
+                // current tournament's values are offered.
+                ls_MatchNo.Clear();
+                ls_MTime.Clear();
+                ls_Mplace.Clear();
                 drT_MatchReport = mm.getReader("Select * from T_MatchReport where GameNo=@GameNo order by MMatchNo desc", new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) });
                 while (drT_MatchReport.Read() == true)
                 {
@@ -181,6 +184,7 @@ namespace SELRELIN
                     MessageBox.Show("请选择当前大赛");
                     tc_Top.SelectedIndex = 1;
                 }
+                ls_MatchNo.Clear();
                 drT_MatchReport = mm.getReader("Select * from T_MatchReport where GameNo=@GameNo order by MMatchNo desc", new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) });
                 while (drT_MatchReport.Read() == true)
                 {
@@ -411,11 +415,11 @@ namespace SELRELIN
         //选择比赛场次
         private void cb_MMatchNo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Set_content runs before the state switches to "show", so the fields are filled while
-            // the mode is still the previous one.
-            Set_content();
+            // The state switches to "show" before Set_content, so a number with no stored match
+            // leaves the form in the add mode that Set_content falls back to.
             strMatchAct = "show";
             chgMatchEnt();
+            Set_content();
         }
 
         /// <summary>
@@ -967,6 +971,10 @@ namespace SELRELIN
 
                         if (bContinue == true)
                         {
+                            // The deletes and inserts share one transaction: a failure before the
+                            // commit is rolled back when tempConn is disposed, so the local data
+                            // stays as it was.
+                            OleDbTransaction tran = tempConn.BeginTransaction();
                             // For each imported tournament, existing data is removed child tables
                             // first (statistics, match reports, referees and officials, players,
                             // teams) and the tournament row last. The fresh rows are then
@@ -974,37 +982,37 @@ namespace SELRELIN
                             foreach (DataRow row in dstemp.Tables["T_Tournament"].Rows)
                             {
                                 strInput = "Delete * from T_IndvStatistics where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
                                     insertCommand1.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_MatchReport where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
                                     insertCommand1.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_RefOff where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
                                     insertCommand1.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_TeamPlaOff where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
                                     insertCommand1.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_TeamInfo where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
                                     insertCommand1.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_Tournament where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
                                     insertCommand1.ExecuteNonQuery();
@@ -1013,7 +1021,7 @@ namespace SELRELIN
                                 // An imported tournament is always stored as not current, with an
                                 // empty Tregister, whatever the file contained.
                                 strInput = "INSERT INTO T_Tournament (GameNo, TGameName, TGamePlace, TGender, TIsCurrent ,Tregister) VALUES (@GameNo, @TGameName, @TGamePlace, @TGender, false, @Tregister)";
-                                using (OleDbCommand insertCommand = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand.Parameters.AddWithValue("@GameNo", row["GameNo"]);
                                     insertCommand.Parameters.AddWithValue("@TGameName", row["TGameName"]);
@@ -1028,7 +1036,7 @@ namespace SELRELIN
                             foreach (DataRow row in dstemp.Tables["T_TeamInfo"].Rows)
                             {
                                 strInput = "INSERT INTO T_TeamInfo (GameNo, TeamID, TFullName, TSimpName) VALUES (@GameNo, @TeamID, @TFullName, @TSimpName)";
-                                using (OleDbCommand insertCommand = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand.Parameters.AddWithValue("@GameNo", row["GameNo"]);
                                     insertCommand.Parameters.AddWithValue("@TeamID", row["TeamID"]);
@@ -1042,7 +1050,7 @@ namespace SELRELIN
                             foreach (DataRow row in dstemp.Tables["T_TeamPlaOff"].Rows)
                             {
                                 strInput = "INSERT INTO T_TeamPlaOff (GameNo, TeamID, PlayerID, PlaFlag, PNo, PName, PFullName, PFamilyName, PFirstName, PPosition, PBirth, PHeight, PWeight, PHand, PIntGoal, PIntMatch, PFunction, PClub, PCode, PState) VALUES (@GameNo, @TeamID, @PlayerID, @PlaFlag, @PNo, @PName, @PFullName, @PFamilyName, @PFirstName, @PPosition, @PBirth, @PHeight, @PWeight, @PHand, @PIntGoal, @PIntMatch, @PFunction, @PClub, @PCode ,@PState)";
-                                using (OleDbCommand insertCommand = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand.Parameters.AddWithValue("@GameNo", row["GameNo"]);
                                     insertCommand.Parameters.AddWithValue("@TeamID", row["TeamID"]);
@@ -1072,7 +1080,7 @@ namespace SELRELIN
                             foreach (DataRow row in dstemp.Tables["T_RefOff"].Rows)
                             {
                                 strInput = "INSERT INTO T_RefOff (GameNo, ROID, ROfrom, ROname, ROkind, ROcode) VALUES (@GameNo, @ROID, @ROfrom, @ROname, @ROkind, @ROcode)";
-                                using (OleDbCommand insertCommand = new OleDbCommand(strInput, tempConn))
+                                using (OleDbCommand insertCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
                                     insertCommand.Parameters.AddWithValue("@GameNo", row["GameNo"]);
                                     insertCommand.Parameters.AddWithValue("@ROID", row["ROID"]);
@@ -1083,6 +1091,7 @@ namespace SELRELIN
                                     insertCommand.ExecuteNonQuery();
                                 }
                             }
+                            tran.Commit();
                         }
                     }
                     MessageBox.Show("导入成功");

@@ -114,6 +114,8 @@ namespace SELRELIN
             }
             catch (Exception)
             {
+                // Closing the connection also closes a reader left open by the failure.
+                closeConn();
             }
 
         }
@@ -150,7 +152,7 @@ namespace SELRELIN
         /// </summary>
         public void exeSqlCom(string SQLstr, OleDbParameter[] parameters)//执行数据库语句
         {
-            getConn();
+            using (getConn())
             using (OleDbCommand command = new OleDbCommand(SQLstr, conn))
             {
                 if (parameters != null)
@@ -170,8 +172,8 @@ namespace SELRELIN
         public int exeSqlComCount(string SQLstr, OleDbParameter[] parameters)//执行数据库语句，返回数量
         {
             int iRcd = 0;
-            getConn();
 
+            using (getConn())
             using (OleDbCommand command = new OleDbCommand(SQLstr, conn))
             {
                 if (parameters != null)//有参
@@ -195,7 +197,7 @@ namespace SELRELIN
         public string exeSqlComDate(string SQLstr, OleDbParameter[] parameters)//执行数据库语句，返回日期
         {
             string result = "";
-            getConn();
+            using (getConn())
             using (OleDbCommand command = new OleDbCommand(SQLstr, conn))
             {
                 if (parameters != null)//有参
@@ -217,8 +219,8 @@ namespace SELRELIN
         /// </summary>
         public DataSet getDataSet(string SQLstr, OleDbParameter[] parameters = null)//查询
         {
-            getConn();
             DataSet dataSet = new DataSet();
+            using (getConn())
             using (OleDbCommand command = new OleDbCommand(SQLstr, conn))
             {
                 if (parameters != null)
@@ -236,8 +238,8 @@ namespace SELRELIN
         }
         public DataTable getDataTable(string SQLstr, OleDbParameter[] parameters)//查询
         {
-            getConn();
             DataTable dataTable = new DataTable();
+            using (getConn())
             using (OleDbCommand command = new OleDbCommand(SQLstr, conn))
             {
                 if (parameters != null)
@@ -356,7 +358,7 @@ namespace SELRELIN
         public HashSet<string> GetHSS(string strSql, string fieldName, OleDbParameter[] parameters)
         {
             HashSet<string> Values = new HashSet<string>();
-            getConn();
+            using (getConn())
             using (OleDbCommand command = new OleDbCommand(strSql, conn))
             {
                 if (parameters != null)
@@ -383,7 +385,7 @@ namespace SELRELIN
         public List<Team> GetTeam(string strSql, string fieldName1, string fieldName2, OleDbParameter[] parameters)
         {
             List<Team> teams = new List<Team>();
-            getConn();
+            using (getConn())
             using (OleDbCommand command = new OleDbCommand(strSql, conn))
             {
                 if (parameters != null)
@@ -444,6 +446,7 @@ namespace SELRELIN
                     command.ExecuteNonQuery();
                 }
             }
+            closeConn();
         }
         /// <summary>
         /// Returns "0" after showing the report, "1" when the template hash does not match, and "2"

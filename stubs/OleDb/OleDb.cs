@@ -65,6 +65,30 @@ namespace System.Data.OleDb
         {
             return new OleDbCommand(null, this);
         }
+
+        public OleDbTransaction BeginTransaction()
+        {
+            return new OleDbTransaction(Inner.BeginTransaction());
+        }
+    }
+
+    /// <summary>
+    /// SQLite keeps one transaction per connection, so every command on it takes part. Closing
+    /// the connection before Commit rolls the work back.
+    /// </summary>
+    public class OleDbTransaction
+    {
+        readonly SqliteTransaction inner;
+
+        internal OleDbTransaction(SqliteTransaction inner)
+        {
+            this.inner = inner;
+        }
+
+        public void Commit()
+        {
+            inner.Commit();
+        }
     }
 
     public class OleDbParameter
@@ -115,6 +139,11 @@ namespace System.Data.OleDb
         {
             CommandText = cmdText;
             Connection = connection;
+        }
+
+        public OleDbCommand(string cmdText, OleDbConnection connection, OleDbTransaction transaction)
+            : this(cmdText, connection)
+        {
         }
 
         public string CommandText { get; set; }

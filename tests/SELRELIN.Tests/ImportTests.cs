@@ -46,5 +46,26 @@ namespace SELRELIN.Tests
             Assert.Equal(0L, Count("select count(*) from T_MatchReport"));
             Assert.Equal("G1", MyMeans.strGGameNo);
         }
+
+        [Fact]
+        public void FailedImportLeavesTheTournamentAsItWas()
+        {
+            string lmd = Path.Combine(Dir, "G5.LMD");
+            CreateDb(lmd);
+            // The file repeats a referee id, so the last insert fails.
+            Exec(lmd, @"drop table T_RefOff; create table T_RefOff (GameNo, ROID, ROfrom, ROname, ROkind, ROcode);
+                insert into T_Tournament values ('G5', 'Imported', '', '女', 0, '');
+                insert into T_TeamInfo values ('G5', 1, 'Team A', 'AAA');
+                insert into T_RefOff values ('G5', 1, '', 'Ref1', '0', ''), ('G5', 1, '', 'Ref2', '0', '');");
+            Exec("insert into T_Tournament values ('G5', 'Local', '', '男', 1, ''); insert into T_TeamInfo values ('G5', 1, 'Old', 'OLD');");
+            Form1 main = OpenMain();
+            Get<TabControl>(main, "tc_Top").SelectedIndex = 1;
+
+            Import(main, lmd);
+
+            Assert.StartsWith("导入数据错误|", Messages.Last());
+            Assert.Equal(new[] { "Local OLD" }, Values("select TGameName || ' ' || TSimpName from T_Tournament join T_TeamInfo using (GameNo)"));
+            Assert.Equal(0L, Count("select count(*) from T_RefOff"));
+        }
     }
 }

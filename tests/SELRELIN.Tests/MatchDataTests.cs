@@ -53,6 +53,24 @@ namespace SELRELIN.Tests
         }
 
         [Fact]
+        public void ClearedStatisticsAreSavedAsZero()
+        {
+            SeedTeams();
+            SeedMatch();
+            Exec("update T_IndvStatistics set SEnter = 1, Sg = 2, Syc = 1");
+            WithMatchForm("bt_Input", form =>
+            {
+                // A cleared cell of a bound grid holds DBNull (Mono's grid refuses the empty text).
+                DataGridView grid = Get<DataGridView>(form, "dgv_TeamAPlayer");
+                grid["cl_Sg_AP", 0].Value = System.DBNull.Value;
+                grid["cl_Syc_AP", 0].Value = System.DBNull.Value;
+                Click(form, "bt_InputSave");
+            });
+            Assert.Equal(new[] { "保存成功" }, Messages);
+            Assert.Equal(new[] { "0.0 0", "2.0 1" }, Values("select Sg || ' ' || Syc from T_IndvStatistics where TeamID = 1 and PlayerID in (1, 2) order by PlayerID"));
+        }
+
+        [Fact]
         public void BadScoresAndSevenMetreGoalsAboveThrowsAreRefused()
         {
             SeedTeams();

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -43,6 +44,28 @@ namespace SELRELIN.Tests
             Assert.Equal(new[] { "1 " + tomorrow + " 15:50 1 2 1 2" }, Values("select MMatchNo || ' ' || MTime || ' ' || MTeamIDA || ' ' || MTeamIDB || ' ' || MRefereeA || ' ' || MTechDG1 from T_MatchReport"));
             // The 正常 players and officials of both teams; the removed player is left out.
             Assert.Equal(new[] { "1 1", "1 2", "1 3", "2 1", "2 2" }, Values("select TeamID || ' ' || PlayerID from T_IndvStatistics where MMatchNo = 1 order by TeamID, PlayerID"));
+            Assert.Equal(System.Data.ConnectionState.Closed, MyMeans.conn.State);
+        }
+
+        [Fact]
+        public void DropDownsFollowTheCurrentTournament()
+        {
+            SeedTeams();
+            SeedMatch();
+            Exec(@"insert into T_Tournament values ('G2', 'Second', '', '男', 0, '');
+                insert into T_MatchReport (GameNo, MMatchNo, MTime, Mplace) values ('G2', 7, '2024-06-03 10:00', 'Arena')");
+            OpenMatchTab();
+            Get<TabControl>(main, "tc_Top").SelectedIndex = 3;
+            WithTouForm<F_Tou>(main, "bt_SetTou", tou =>
+            {
+                SelectRow(Get<DataGridView>(tou, "dgv_Tou"), 1);
+                Click(tou, "bt_TouSetCur");
+            });
+            Get<TabControl>(main, "tc_Top").SelectedIndex = 3;
+            Assert.Equal(new[] { "7" }, Get<ComboBox>(main, "cb_MMatchNoPrint").Items.Cast<string>());
+            Get<TabControl>(main, "tc_Top").SelectedIndex = 2;
+            Assert.Equal(new[] { "7" }, Get<ComboBox>(main, "cb_MMatchNo").Items.Cast<string>());
+            Assert.Equal(new[] { "Arena" }, Get<ComboBox>(main, "cb_Mplace").Items.Cast<string>());
         }
 
         [Fact]

@@ -80,6 +80,10 @@ namespace SELRELIN.Tests
                 DataGridView grid = Get<DataGridView>(form, "dgv_Off");
                 Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal("Coach", grid[1, 1].Value);
+                // Picking a team without officials ends an unfinished add.
+                Click(form, "bt_OffAdd");
+                SelectTeam(form, "3");
+                Assert.True(Get<Button>(form, "bt_OffAdd").Enabled);
             });
             Assert.Equal(new[] { "3 0 B" }, Values("select PlayerID || ' ' || PlaFlag || ' ' || PPosition from T_TeamPlaOff where PName = 'Coach'"));
         }
