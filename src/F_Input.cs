@@ -47,26 +47,26 @@ namespace SELRELIN
                 tb_SAHalf2.Text = rdMatch["SAHalf2"].ToString();
                 tb_SBHalf2.Text = rdMatch["SBHalf2"].ToString();
 
-                string str4 = rdMatch["SAHalf4"].ToString();
+                string sAHalf4 = rdMatch["SAHalf4"].ToString();
                 // A stored 0 in the extra-time and 7-metre shoot-out scores is shown as an empty
                 // box, so unplayed periods look blank; on save an empty box turns back into "0",
                 // so the round trip is stable.
-                tb_SAHalf4.Text = str4 == "0" ? string.Empty : str4;
+                tb_SAHalf4.Text = sAHalf4 == "0" ? string.Empty : sAHalf4;
 
-                string str5 = rdMatch["SBHalf4"].ToString();
-                tb_SBHalf4.Text = str5 == "0" ? string.Empty : str5;
+                string sBHalf4 = rdMatch["SBHalf4"].ToString();
+                tb_SBHalf4.Text = sBHalf4 == "0" ? string.Empty : sBHalf4;
 
-                string str6 = rdMatch["SAHalf6"].ToString();
-                tb_SAHalf6.Text = str6 == "0" ? string.Empty : str6;
+                string sAHalf6 = rdMatch["SAHalf6"].ToString();
+                tb_SAHalf6.Text = sAHalf6 == "0" ? string.Empty : sAHalf6;
 
-                string str7 = rdMatch["SBHalf6"].ToString();
-                tb_SBHalf6.Text = str7 == "0" ? string.Empty : str7;
+                string sBHalf6 = rdMatch["SBHalf6"].ToString();
+                tb_SBHalf6.Text = sBHalf6 == "0" ? string.Empty : sBHalf6;
 
-                string str8 = rdMatch["SAHalf7"].ToString();
-                tb_SAHalf7.Text = str8 == "0" ? string.Empty : str8;
+                string sAHalf7 = rdMatch["SAHalf7"].ToString();
+                tb_SAHalf7.Text = sAHalf7 == "0" ? string.Empty : sAHalf7;
 
-                string str9 = rdMatch["SBHalf7"].ToString();
-                tb_SBHalf7.Text = str9 == "0" ? string.Empty : str9;
+                string sBHalf7 = rdMatch["SBHalf7"].ToString();
+                tb_SBHalf7.Text = sBHalf7 == "0" ? string.Empty : sBHalf7;
 
                 tb_SAG7M.Text = rdMatch["SAG7M"].ToString();
                 tb_SAT7M.Text = rdMatch["SAT7M"].ToString();
@@ -176,10 +176,10 @@ namespace SELRELIN
         //保存报表中的数据
         private void bt_InputSave_Click(object sender, EventArgs e)
         {
-            // flag stays true only when every check passes, and str gathers every failure
+            // blnSuc stays true only when every check passes, and strErr gathers every failure
             // separated by '|', so one message lists all problems at once.
-            bool flag = true;
-            string str = "";
+            bool blnSuc = true;
+            string strErr = "";
 
             // An empty box counts as 0, so blank fields always pass the number checks and are
             // stored as zero.
@@ -189,40 +189,40 @@ namespace SELRELIN
             // checkNum below.
             if (mm.checkFloat(sAHalf1) || mm.checkFloat(sBHalf1))
             {
-                str += "上半时结束比分必须为数字|";
-                flag = false;
+                strErr += "上半时结束比分必须为数字|";
+                blnSuc = false;
             }
 
             string sAHalf2 = (tb_SAHalf2.Text == "") ? "0" : tb_SAHalf2.Text;
             string sBHalf2 = (tb_SBHalf2.Text == "") ? "0" : tb_SBHalf2.Text;
             if (mm.checkFloat(sAHalf2) || mm.checkFloat(sBHalf2))
             {
-                str += "下半时结束比分必须为数字|";
-                flag = false;
+                strErr += "下半时结束比分必须为数字|";
+                blnSuc = false;
             }
 
             string sAHalf4 = (tb_SAHalf4.Text == "") ? "0" : tb_SAHalf4.Text;
             string sBHalf4 = (tb_SBHalf4.Text == "") ? "0" : tb_SBHalf4.Text;
             if (mm.checkFloat(sAHalf4) || mm.checkFloat(sBHalf4))
             {
-                str += "加时1结束比分必须为数字|";
-                flag = false;
+                strErr += "加时1结束比分必须为数字|";
+                blnSuc = false;
             }
 
             string sAHalf6 = (tb_SAHalf6.Text == "") ? "0" : tb_SAHalf6.Text;
             string sBHalf6 = (tb_SBHalf6.Text == "") ? "0" : tb_SBHalf6.Text;
             if (mm.checkFloat(sAHalf6) || mm.checkFloat(sBHalf6))
             {
-                str += "加时2结束比分必须为数字|";
-                flag = false;
+                strErr += "加时2结束比分必须为数字|";
+                blnSuc = false;
             }
 
             string sAHalf7 = (tb_SAHalf7.Text == "") ? "0" : tb_SAHalf7.Text;
             string sBHalf7 = (tb_SBHalf7.Text == "") ? "0" : tb_SBHalf7.Text;
             if (mm.checkFloat(sAHalf7) || mm.checkFloat(sBHalf7))
             {
-                str += "七米球结束比分必须为数字|";
-                flag = false;
+                strErr += "七米球结束比分必须为数字|";
+                blnSuc = false;
             }
 
             string sAG7M = (tb_SAG7M.Text == "") ? "0" : tb_SAG7M.Text;
@@ -230,8 +230,8 @@ namespace SELRELIN
 
             if (mm.checkNum(sAG7M) || mm.checkNum(sAT7M))
             {
-                str += "A队七米球必须为数字|";
-                flag = false;
+                strErr += "A队七米球必须为数字|";
+                blnSuc = false;
             }
             else
             {
@@ -240,8 +240,8 @@ namespace SELRELIN
                 // and 4/3 fails.
                 if (Convert.ToInt32(sAG7M) > Convert.ToInt32(sAT7M))
                 {
-                    str += "A队七米球射门数需大于等于进球数|";
-                    flag = false;
+                    strErr += "A队七米球射门数需大于等于进球数|";
+                    blnSuc = false;
                 }
             }
 
@@ -250,28 +250,28 @@ namespace SELRELIN
 
             if (mm.checkNum(sBG7M) || mm.checkNum(sBT7M))
             {
-                str += "B队七米球必须为数字|";
-                flag = false;
+                strErr += "B队七米球必须为数字|";
+                blnSuc = false;
             }
             else
             {
                 if (Convert.ToInt32(sBG7M) > Convert.ToInt32(sBT7M))
                 {
-                    str += "B队七米球射门数需大于等于进球数|";
-                    flag = false;
+                    strErr += "B队七米球射门数需大于等于进球数|";
+                    blnSuc = false;
                 }
             }
 
             string sMspectators = (tb_Mspectators.Text == "") ? "0" : tb_Mspectators.Text;
             if (mm.checkNum(sMspectators))
             {
-                str += "观众数量必须为数字|";
-                flag = false;
+                strErr += "观众数量必须为数字|";
+                blnSuc = false;
             }
 
             // Nothing is written unless every check passed, so a single bad field blocks the whole
             // save.
-            if (flag)
+            if (blnSuc)
             {
                 //保存信息进入数据库
                 //保存比赛报告
@@ -279,20 +279,20 @@ namespace SELRELIN
                 {
                     // This is an UPDATE only, so it changes nothing if the report row for this
                     // match does not already exist.
-                    string str2 = "update T_MatchReport set SAHalf1=@SAHalf1,SBHalf1=@SBHalf1,SAHalf2=@SAHalf2,SBHalf2=@SBHalf2,SAHalf4="
+                    string strSql = "update T_MatchReport set SAHalf1=@SAHalf1,SBHalf1=@SBHalf1,SAHalf2=@SAHalf2,SBHalf2=@SBHalf2,SAHalf4="
                         + "@SAHalf4,SBHalf4=@SBHalf4,";
 
-                    str2 += "SAHalf6=@SAHalf6,SBHalf6=@SBHalf6,SAHalf7=@SAHalf7,SBHalf7=@SBHalf7,TAHalf1=@TAHalf1,TAHalf2=@TAHalf2,TAHalf3=@TAHalf3,"
+                    strSql += "SAHalf6=@SAHalf6,SBHalf6=@SBHalf6,SAHalf7=@SAHalf7,SBHalf7=@SBHalf7,TAHalf1=@TAHalf1,TAHalf2=@TAHalf2,TAHalf3=@TAHalf3,"
                             + "TBHalf1=@TBHalf1,TBHalf2=@TBHalf2,TBHalf3=@TBHalf3,";
 
                     // MMatchNo is formatted into the text while GameNo stays a parameter; the
                     // WHERE clause has to use the same keys as the load query.
-                    str2 += string.Format("SAG7M=@SAG7M,SAT7M=@SAT7M,SBG7M=@SBG7M,SBT7M=@SBT7M,Mspectators=@Mspectators,RefRemarks=@RefRemarks where GameNo=@GameNo and MMatchNo={0}",
+                    strSql += string.Format("SAG7M=@SAG7M,SAT7M=@SAT7M,SBG7M=@SBG7M,SBT7M=@SBT7M,Mspectators=@Mspectators,RefRemarks=@RefRemarks where GameNo=@GameNo and MMatchNo={0}",
                          MyMeans.iGMatchNo);
 
                     // OleDb binds parameters by position, not by name, so the AddWithValue calls
-                    // must follow the order of the placeholders in str2 exactly, with GameNo last.
-                    using (OleDbCommand comm = new OleDbCommand(str2, conn))
+                    // must follow the order of the placeholders in strSql exactly, with GameNo last.
+                    using (OleDbCommand comm = new OleDbCommand(strSql, conn))
                     {
                         // InvariantCulture makes the decimal separator always a dot whatever the
                         // Windows locale, e.g. "12.5" becomes 12.5.
@@ -325,12 +325,12 @@ namespace SELRELIN
                     }
 
                     //保存球员统计数据
-                    str2 = string.Format("update T_IndvStatistics set Sg=@Sg,Syc=@Syc,S2=@S2,Src=@Src,Sbc=@Sbc where GameNo=@GameNo and MMatchNo={0} and TeamID=@TeamID and PlayerID=@PlayerID",
+                    strSql = string.Format("update T_IndvStatistics set Sg=@Sg,Syc=@Syc,S2=@S2,Src=@Src,Sbc=@Sbc where GameNo=@GameNo and MMatchNo={0} and TeamID=@TeamID and PlayerID=@PlayerID",
                         MyMeans.iGMatchNo);
 
                     // One command is reused for all four grids, and only its parameter values
                     // change from row to row.
-                    using (OleDbCommand comm = new OleDbCommand(str2, conn))
+                    using (OleDbCommand comm = new OleDbCommand(strSql, conn))
                     {
                         foreach(DataGridViewRow row in dgv_TeamAPlayer.Rows)
                         {
@@ -426,7 +426,7 @@ namespace SELRELIN
             else
             {
                 // On failure the combined message lists every problem, separated by '|'.
-                MessageBox.Show(str);
+                MessageBox.Show(strErr);
             }
 
 
@@ -574,7 +574,7 @@ namespace SELRELIN
         {
             // Half-point steps exist only for the score column; the card columns move in whole
             // units.
-            chg_Dgv_TeamAPlayer("cl_Sg_AP", Convert.ToSingle(0.5));
+            chg_Dgv_TeamAPlayer("cl_Sg_AP", 0.5F);
         }
 
         private void bt_AGSub1_Click(object sender, EventArgs e)
@@ -584,7 +584,7 @@ namespace SELRELIN
 
         private void bt_AGSub05_Click(object sender, EventArgs e)
         {
-            chg_Dgv_TeamAPlayer("cl_Sg_AP", Convert.ToSingle(-0.5));
+            chg_Dgv_TeamAPlayer("cl_Sg_AP", -0.5F);
         }
 
         private void bt_AYAdd1_Click(object sender, EventArgs e)
@@ -636,7 +636,7 @@ namespace SELRELIN
 
         private void bt_BGAdd05_Click(object sender, EventArgs e)
         {
-            chg_Dgv_TeamBPlayer("cl_Sg_BP", Convert.ToSingle(0.5));
+            chg_Dgv_TeamBPlayer("cl_Sg_BP", 0.5F);
         }
 
         private void bt_BGSub1_Click(object sender, EventArgs e)
@@ -646,7 +646,7 @@ namespace SELRELIN
 
         private void bt_BGSub05_Click(object sender, EventArgs e)
         {
-            chg_Dgv_TeamBPlayer("cl_Sg_BP", Convert.ToSingle(-0.5));
+            chg_Dgv_TeamBPlayer("cl_Sg_BP", -0.5F);
         }
 
         private void bt_BYAdd1_Click(object sender, EventArgs e)
@@ -811,14 +811,14 @@ namespace SELRELIN
         private void bt_Print_Click(object sender, EventArgs e)
         {
             //打印计分表
-            string str = mm.print_C65("No", MyMeans.iGMatchNo);
+            string strMessage = mm.print_C65("No", MyMeans.iGMatchNo);
             // print_C65 reports failure through its return text: "1" for a parameter error and "2"
             // for a report call error. Any other value is taken as success and shows nothing.
-            if (str == "1")
+            if (strMessage == "1")
             {
                 MessageBox.Show("报表参数错误");
             }
-            else if (str == "2")
+            else if (strMessage == "2")
             {
                 MessageBox.Show("报表调用错误");
             }
