@@ -134,19 +134,18 @@ namespace SELRELIN
 
         private void Insert_Match_Player()
         {
-            DataTable t = new DataTable();
             // Only members with PState '正常' get a per-match record. Members in any other state are
             // never inserted and so never shown.
             string sql = string.Format("select * from  T_TeamPlaOff where GameNo='{0}' and TeamID IN ({1},{2}) and PState='正常'",
                                         MyMeans.strGGameNo, MyMeans.iGTeamAID, MyMeans.iGTeamBID);
-            t = mm.getDataTable(sql, null);
+            DataTable dtMembers = mm.getDataTable(sql, null);
 
             // Missing pairs are gathered first and inserted in a second pass. Every existence
             // check therefore runs against the table as it was before any insert.
-            var identicalEntries = new List<Tuple<int, int>>();
+            var missingEntries = new List<Tuple<int, int>>();
             using (var conn = MyMeans.getConn())
             {
-                foreach (DataRow dr in t.Rows)
+                foreach (DataRow dr in dtMembers.Rows)
                 {
                     int PlayerID = Convert.ToInt32(dr["PlayerID"]);
                     int TeamID = Convert.ToInt32(dr["TeamID"]);
@@ -165,11 +164,11 @@ namespace SELRELIN
                         // ticks instead of duplicating rows.
                         if (count == 0)
                         {
-                            identicalEntries.Add(Tuple.Create(PlayerID, TeamID));
+                            missingEntries.Add(Tuple.Create(PlayerID, TeamID));
                         }
                     }
                 }
-                foreach (var entry in identicalEntries)
+                foreach (var entry in missingEntries)
                 {
                     int PlayerID = entry.Item1;
                     int TeamID = entry.Item2;
@@ -263,14 +262,14 @@ namespace SELRELIN
                                 bool isChecked = Convert.ToBoolean(cell.Value);
                                 // A null ID becomes 0. A PlayerID of 0 matches no record, so that
                                 // row's tick is dropped silently.
-                                var val = Convert.ToInt32(row.Cells["cl_PlayerID_AP"].Value ?? 0);
+                                var playerID = Convert.ToInt32(row.Cells["cl_PlayerID_AP"].Value ?? 0);
                                 cmd.Parameters["@SEnter"].Value = isChecked;
                                 cmd.Parameters["@GameNo"].Value = MyMeans.strGGameNo;
                                 cmd.Parameters["@MMatchNo"].Value = MyMeans.iGMatchNo;
                                 // The team ID comes from the global, not from the row. This holds
                                 // because the grid was loaded filtered on that same team.
                                 cmd.Parameters["@TeamID"].Value = MyMeans.iGTeamAID;
-                                cmd.Parameters["@PlayerID"].Value = val;
+                                cmd.Parameters["@PlayerID"].Value = playerID;
 
                                 cmd.ExecuteNonQuery();
                             }
@@ -284,12 +283,12 @@ namespace SELRELIN
                             if (row.Cells["cl_SEnter_BP"] is DataGridViewCheckBoxCell cell)
                             {
                                 bool isChecked = Convert.ToBoolean(cell.Value);
-                                var val = Convert.ToInt32(row.Cells["cl_PlayerID_BP"].Value ?? 0);
+                                var playerID = Convert.ToInt32(row.Cells["cl_PlayerID_BP"].Value ?? 0);
                                 cmd.Parameters["@SEnter"].Value = isChecked;
                                 cmd.Parameters["@GameNo"].Value = MyMeans.strGGameNo;
                                 cmd.Parameters["@MMatchNo"].Value = MyMeans.iGMatchNo;
                                 cmd.Parameters["@TeamID"].Value = MyMeans.iGTeamBID;
-                                cmd.Parameters["@PlayerID"].Value = val;
+                                cmd.Parameters["@PlayerID"].Value = playerID;
 
                                 cmd.ExecuteNonQuery();
                             }
@@ -303,12 +302,12 @@ namespace SELRELIN
                             if (row.Cells["cl_SEnter_AO"] is DataGridViewCheckBoxCell cell)
                             {
                                 bool isChecked = Convert.ToBoolean(cell.Value);
-                                var val = Convert.ToInt32(row.Cells["cl_PlayerID_AO"].Value ?? 0);
+                                var playerID = Convert.ToInt32(row.Cells["cl_PlayerID_AO"].Value ?? 0);
                                 cmd.Parameters["@SEnter"].Value = isChecked;
                                 cmd.Parameters["@GameNo"].Value = MyMeans.strGGameNo;
                                 cmd.Parameters["@MMatchNo"].Value = MyMeans.iGMatchNo;
                                 cmd.Parameters["@TeamID"].Value = MyMeans.iGTeamAID;
-                                cmd.Parameters["@PlayerID"].Value = val;
+                                cmd.Parameters["@PlayerID"].Value = playerID;
 
                                 cmd.ExecuteNonQuery();
                             }
@@ -322,13 +321,13 @@ namespace SELRELIN
                             if (row.Cells["cl_SEnter_BO"] is DataGridViewCheckBoxCell cell)
                             {
                                 bool isChecked = Convert.ToBoolean(cell.Value);
-                                var val = Convert.ToInt32(row.Cells["cl_PlayerID_BO"].Value ?? 0);
+                                var playerID = Convert.ToInt32(row.Cells["cl_PlayerID_BO"].Value ?? 0);
 
                                 cmd.Parameters["@SEnter"].Value = isChecked;
                                 cmd.Parameters["@GameNo"].Value = MyMeans.strGGameNo;
                                 cmd.Parameters["@MMatchNo"].Value = MyMeans.iGMatchNo;
                                 cmd.Parameters["@TeamID"].Value = MyMeans.iGTeamBID;
-                                cmd.Parameters["@PlayerID"].Value = val;
+                                cmd.Parameters["@PlayerID"].Value = playerID;
 
                                 cmd.ExecuteNonQuery();
                             }
@@ -342,12 +341,12 @@ namespace SELRELIN
         {
             // print_C65 reports failure as a string code. "1" means a report-parameter error and
             // "2" means a report-call error. Any other result shows no message.
-            var str = mm.print_C65("Yes", MyMeans.iGMatchNo);
-            if (str == "1")
+            var strMessage = mm.print_C65("Yes", MyMeans.iGMatchNo);
+            if (strMessage == "1")
             {
                 MessageBox.Show("报表参数错误");
             }
-            else if (str == "2")
+            else if (strMessage == "2")
             {
                 MessageBox.Show("报表调用错误");
             }
