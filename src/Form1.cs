@@ -131,7 +131,6 @@ namespace SELRELIN
                 // ROkind '0' rows fill the two referee boxes. ROkind '1' rows below fill the
                 // technical delegate and official boxes.
                 strSql = "select * from T_RefOff where GameNo=@GameNo and ROkind='0'";
-                myParam = null;
                 myParam = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) };
                 List<MyMeans.Team> lsRefOff = mm.GetTeam(strSql, "ROID", "ROname", myParam);
                 List<MyMeans.Team> lsRefereeA = new List<MyMeans.Team>(lsRefOff);
@@ -148,12 +147,11 @@ namespace SELRELIN
                 cb_MRefereeB.ValueMember = "Id";
 
                 strSql = "select * from T_RefOff where GameNo=@GameNo and ROkind='1'";
-                myParam = null;
                 myParam = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) };
-                List<MyMeans.Team> lsN2OffRef = mm.GetTeam(strSql, "ROID", "ROname", myParam);
-                List<MyMeans.Team> lsMTechDG1 = new List<MyMeans.Team>(lsN2OffRef);
-                List<MyMeans.Team> lsMTechDG2 = new List<MyMeans.Team>(lsN2OffRef);
-                List<MyMeans.Team> lsMOffIHF = new List<MyMeans.Team>(lsN2OffRef);
+                List<MyMeans.Team> lsTechOff = mm.GetTeam(strSql, "ROID", "ROname", myParam);
+                List<MyMeans.Team> lsMTechDG1 = new List<MyMeans.Team>(lsTechOff);
+                List<MyMeans.Team> lsMTechDG2 = new List<MyMeans.Team>(lsTechOff);
+                List<MyMeans.Team> lsMOffIHF = new List<MyMeans.Team>(lsTechOff);
                 lsMTechDG1.Add(Noneteam);
                 lsMTechDG2.Add(Noneteam);
                 lsMOffIHF.Add(Noneteam);
@@ -573,8 +571,8 @@ namespace SELRELIN
 
                         if (Count == 0)
                         {
-                            strCount = "INSERT INTO T_MatchReport (GameNo, MMatchNo, MTime, Mplace, Mgroup ,Mstage, MTeamIDA, MTeamIDB, MRefereeA, MRefereeB, MTechDG1, MTechDG2, MOffIHF) VALUES (@GameNo, @MMatchNo, @MTime, @Mplace, @Mgroup , @Mstage, @MTeamIDA, @MTeamIDB, @MRefereeA, @MRefereeB, @MTechDG1, @MTechDG2, @MOffIHF)";
-                            using (OleDbCommand insertCommand = new OleDbCommand(strCount, tempConn))
+                            string strInsert = "INSERT INTO T_MatchReport (GameNo, MMatchNo, MTime, Mplace, Mgroup ,Mstage, MTeamIDA, MTeamIDB, MRefereeA, MRefereeB, MTechDG1, MTechDG2, MOffIHF) VALUES (@GameNo, @MMatchNo, @MTime, @Mplace, @Mgroup , @Mstage, @MTeamIDA, @MTeamIDB, @MRefereeA, @MRefereeB, @MTechDG1, @MTechDG2, @MOffIHF)";
+                            using (OleDbCommand insertCommand = new OleDbCommand(strInsert, tempConn))
                             {
                                 insertCommand.Parameters.AddWithValue("@GameNo", MyMeans.strGGameNo);
                                 insertCommand.Parameters.AddWithValue("@MMatchNo", cb_MMatchNo.Text);
@@ -802,14 +800,13 @@ namespace SELRELIN
                 OleDbParameter[] myParam = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@MMatchNo", cb_MMatchNo.Text) };
                 mm.exeSqlCom(strSql, myParam);
                 strSql = "Delete * from T_IndvStatistics where GameNo=@GameNo and MMatchNo=@MMatchNo";
-                myParam = null;
                 myParam = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@MMatchNo", cb_MMatchNo.Text) };
                 mm.exeSqlCom(strSql, myParam);
                 strMatchAct = "add";
                 chgMatchEnt();
                 // The number is also dropped from the in-memory set so the drop-down no longer
                 // offers it.
-                bool binMatchNo = ls_MatchNo.Remove(cb_MMatchNo.Text);
+                ls_MatchNo.Remove(cb_MMatchNo.Text);
                 cb_MMatchNo.Text = "";
                 add_MMatchNoFrom("");
             }
@@ -982,40 +979,40 @@ namespace SELRELIN
                             foreach (DataRow row in dstemp.Tables["T_Tournament"].Rows)
                             {
                                 strInput = "Delete * from T_IndvStatistics where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
+                                using (OleDbCommand deleteCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
-                                    insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
-                                    insertCommand1.ExecuteNonQuery();
+                                    deleteCommand.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
+                                    deleteCommand.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_MatchReport where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
+                                using (OleDbCommand deleteCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
-                                    insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
-                                    insertCommand1.ExecuteNonQuery();
+                                    deleteCommand.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
+                                    deleteCommand.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_RefOff where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
+                                using (OleDbCommand deleteCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
-                                    insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
-                                    insertCommand1.ExecuteNonQuery();
+                                    deleteCommand.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
+                                    deleteCommand.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_TeamPlaOff where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
+                                using (OleDbCommand deleteCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
-                                    insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
-                                    insertCommand1.ExecuteNonQuery();
+                                    deleteCommand.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
+                                    deleteCommand.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_TeamInfo where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
+                                using (OleDbCommand deleteCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
-                                    insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
-                                    insertCommand1.ExecuteNonQuery();
+                                    deleteCommand.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
+                                    deleteCommand.ExecuteNonQuery();
                                 }
                                 strInput = "Delete * from T_Tournament where GameNo=@GameNo";
-                                using (OleDbCommand insertCommand1 = new OleDbCommand(strInput, tempConn, tran))
+                                using (OleDbCommand deleteCommand = new OleDbCommand(strInput, tempConn, tran))
                                 {
-                                    insertCommand1.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
-                                    insertCommand1.ExecuteNonQuery();
+                                    deleteCommand.Parameters.AddWithValue("@GameNo", row["GameNo"].ToString());
+                                    deleteCommand.ExecuteNonQuery();
                                 }
 
                                 // An imported tournament is always stored as not current, with an
