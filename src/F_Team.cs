@@ -1107,7 +1107,7 @@ namespace SELRELIN
                     // The statement is the same as the player update. Player-only columns are
                     // overwritten with the fixed official values, and the row is keyed by
                     // strSelOffID.
-                    OleDbParameter[] paramPlayerEdit = new OleDbParameter[] {
+                    OleDbParameter[] paramOffEdit = new OleDbParameter[] {
                     new OleDbParameter("@PNo","0"),
                     new OleDbParameter("@PName",tb_PName_Off.Text),
                     new OleDbParameter("@PFullName",tb_PFullName_Off.Text),
@@ -1128,7 +1128,7 @@ namespace SELRELIN
                     new OleDbParameter("@TeamID",strSelTeamID),
                     new OleDbParameter("@PlayerID",strSelOffID)
                 };
-                    mm.exeSqlCom(strSql, paramPlayerEdit);
+                    mm.exeSqlCom(strSql, paramOffEdit);
                     strOffAct = "show";
                     chgOffEnt();
                     MessageBox.Show("修改成功");

@@ -421,9 +421,8 @@ namespace SELRELIN
             exeSqlCom(Sql, new OleDbParameter[] {
                 new OleDbParameter("@GameNo", strGGameNo),
                 new OleDbParameter("@MMatchNo", Convert.ToInt32(strMatchNo)) });
-            DataSet RecDs = new DataSet();
             Sql = "select * from T_TeamPlaOff where GameNo=? and TeamID IN (?,?) and PState='正常'";
-            RecDs = getDataSet(Sql, new OleDbParameter[] {
+            DataSet RecDs = getDataSet(Sql, new OleDbParameter[] {
                 new OleDbParameter("@GameNo", strGGameNo),
                 new OleDbParameter("@TeamAID", Convert.ToInt32(strTeamAID)),
                 new OleDbParameter("@TeamBID", Convert.ToInt32(strTeamBID)) });
